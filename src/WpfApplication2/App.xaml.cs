@@ -1,0 +1,12 @@
+namespace WpfApplication2
+{
+    using System.Windows;
+    using Telerik.Windows.Controls;
+
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : System.Windows.Application
+    {
+    }
+}
