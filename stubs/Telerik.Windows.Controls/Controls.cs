@@ -4,6 +4,7 @@
 namespace Telerik.Windows.Controls
 {
     using System.ComponentModel;
+    using System.Windows;
     using System.Windows.Controls;
 
     public enum TileViewItemState
@@ -25,5 +26,21 @@ namespace Telerik.Windows.Controls
 
     public class RadTileView : ItemsControl
     {
+        protected override DependencyObject GetContainerForItemOverride()
+        {
+            return new RadTileViewItem();
+        }
+    }
+
+    public class RadTileViewItem : HeaderedContentControl
+    {
+        public static readonly DependencyProperty TileStateProperty =
+            DependencyProperty.Register("TileState", typeof(TileViewItemState), typeof(RadTileViewItem));
+
+        public TileViewItemState TileState
+        {
+            get { return (TileViewItemState)this.GetValue(TileStateProperty); }
+            set { this.SetValue(TileStateProperty, value); }
+        }
     }
 }
