@@ -6,7 +6,7 @@ namespace WpfApplication2
     /// <summary>
     /// Interaction logic for App.xaml
     /// </summary>
-    public partial class App : System.Windows.Application
+    public partial class App : Application
     {
     }
 }
